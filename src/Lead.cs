@@ -1,0 +1,9 @@
+/*
+ * One collected listing lead, held in AppSession.Results; no file uses a member of it yet.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+}
